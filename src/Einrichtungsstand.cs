@@ -1,0 +1,9 @@
+namespace Mimemex.Installer;
+
+public enum Einrichtungsstand
+{
+    Offen,
+    Fertig,
+    Gesperrt,
+    Unbekannt,
+}

@@ -1,0 +1,17 @@
+namespace Mimemex.Installer;
+
+// Startpunkt für die Windows Forms-App.
+internal static class Programm
+{
+    [STAThread]
+    static void Main()
+    {
+        ApplicationConfiguration.Initialize();
+        Application.SetHighDpiMode(HighDpiMode.SystemAware);
+        // This must run before Assistent is created, so its pixel values already use the screen
+        // scaling.
+        Massstab.Bestimmen();
+
+        Application.Run(new Assistent());
+    }    
+}
