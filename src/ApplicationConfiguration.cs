@@ -5,8 +5,5 @@ internal static class ApplicationConfiguration
     {
         System.Windows.Forms.Application.EnableVisualStyles();
         System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-        // System-aware mode has to be set before the first window exists. All windows then use the
-        // system scaling.
-        System.Windows.Forms.Application.SetHighDpiMode(System.Windows.Forms.HighDpiMode.SystemAware);
     }
 }

@@ -122,7 +122,7 @@ public sealed class Assistent : Form
         {
             _sprachwahl.Items.Add(name);
         }
-        _sprachwahl.SelectedIndex = Math.Max(0, Array.FindIndex(Texte.Alle, a => a.Sprache == Texte.Aktuell));
+        _sprachwahl.SelectedIndex = Math.Max(0, Array.FindIndex(Texte.Alle, a => a.Wert == Texte.Aktuell));
         _sprachwahl.Margin = Massstab.Rand(0, 4, 0, 0);
         _sprachwahl.AccessibleName = Texte.T("sprache");
         _sprachwahl.SelectedIndexChanged += (_, _) => SpracheWechseln();
@@ -158,7 +158,7 @@ public sealed class Assistent : Form
     /// <summary>Nach dem Wechsel: der aktuelle Schritt wird am neuen Text neu gebaut.</summary>
     private void SpracheWechseln()
     {
-        Texte.Setzen(Texte.Alle[Math.Max(0, _sprachwahl.SelectedIndex)].Sprache);
+        Texte.Setzen(Texte.Alle[Math.Max(0, _sprachwahl.SelectedIndex)].Wert);
         EingabenMerken();
         Zeige(_schritt);
     }
@@ -346,7 +346,6 @@ public sealed class Assistent : Form
             using var auswahl = new FolderBrowserDialog
             {
                 Description = Texte.T("ziel.ordner.suchen"),
-                UseDescriptionForTitle = true,
                 ShowNewFolderButton = true,
             };
             if (_fOrdner is not null && Directory.Exists(_fOrdner.Text.Trim()))
@@ -520,7 +519,7 @@ public sealed class Assistent : Form
                 : UebertragungBau.Fuer(_zugang);
             Melden(Texte.T("laden.anmelden"));
             var ftps = await Task.Run(() => uebertragung.Anmelden(marke), marke);
-            Melden(ftps ? Texte.T("") : Texte.T("laden.offen"));
+            Melden(ftps ? Texte.T("laden.verschluesselt") : Texte.T("laden.offen"));
             if (!ftps && _zugang.Art == Verbindungsart.FtpsPflicht)
             {
                 throw new InvalidOperationException(Texte.T("laden.kein.ftps"));
@@ -762,7 +761,7 @@ public sealed class Assistent : Form
         {
             using var pruefung = new Serverpruefung(_adresse, Texte.Kuerzel);
             var (ergebnis, grund) = await pruefung.EinrichtenAsync(_einrichtung);
-            if (ergebnis is Einrichtungsstand.Frisch or Einrichtungsstand.Unklar)
+            if (ergebnis is Einrichtungsstand.Fertig or Einrichtungsstand.Gesperrt)
             {
                 Zeige(5);
             }

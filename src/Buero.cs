@@ -136,7 +136,7 @@ public sealed class WahlDialog : Form
     {
         if (eltern.InvokeRequired)
         {
-            return eltern.Invoke(() => Fragen(eltern, container));
+            return (Wahl)eltern.Invoke(new Func<Wahl>(() => Fragen(eltern, container)));
         }
         using WahlDialog dialog = new(container);
         dialog.ShowDialog(eltern);
@@ -149,4 +149,19 @@ public enum Wahl
     Aktualisieren,
     Neu,
     Abbrechen,
+}
+
+internal static class Zeichenkette
+{
+    /// <summary>
+    /// Jedes Vorkommen ersetzen, verglichen nach <paramref name="vergleich"/> – .NET Framework 4.8
+    /// kennt diese Überladung nicht.
+    /// </summary>
+    public static string Replace(this string text, string alt, string neu, StringComparison vergleich)
+    {
+        int fund = text.IndexOf(alt, vergleich);
+        return fund < 0
+            ? text
+            : text.Substring(0, fund) + neu + text.Substring(fund + alt.Length).Replace(alt, neu, vergleich);
+    }
 }

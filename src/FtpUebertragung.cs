@@ -186,7 +186,7 @@ public sealed class FtpUebertragung : IUebertragung
             return;
         }
         // mit den fehlenden Mittelstücken, sonst hängt der Upload im Leeren
-        Sitzung.CreateDirectory(Ziel(pfad), createMissingFolders: true);
+        Sitzung.CreateDirectory(Ziel(pfad), force: true);
         _angelegt.Add(pfad);
     }
 

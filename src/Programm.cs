@@ -7,7 +7,6 @@ internal static class Programm
     static void Main()
     {
         ApplicationConfiguration.Initialize();
-        Application.SetHighDpiMode(HighDpiMode.SystemAware);
         // This must run before Assistent is created, so its pixel values already use the screen
         // scaling.
         Massstab.Bestimmen();

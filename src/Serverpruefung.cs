@@ -21,7 +21,7 @@ public sealed class Serverpruefung : IDisposable
 		_netz = new HttpClient(new HttpClientHandler
 		{
 			AllowAutoRedirect = true,
-			AutomaticDecompression = DecompressionMethods.All
+			AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate
 		})
 		{
 			Timeout = TimeSpan.FromSeconds(30)
