@@ -13,6 +13,7 @@ public class StartTests
         Assert.Equal("RAW CaptureBooth Webserver — Einrichtung", assistent.Text);
         Assert.True(Oberflaeche.Finden<Label>(assistent, "Willkommen").Visible);
         Assert.False(Oberflaeche.Finden<Button>(assistent, "Zurück").Enabled);
+        Assert.True(Oberflaeche.Finden<Button>(assistent, "Weiter").Enabled);
         Assert.Equal("Deutsch", Oberflaeche.Alle(assistent).OfType<ComboBox>().Single().SelectedItem);
     }
 
