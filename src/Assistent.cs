@@ -777,7 +777,10 @@ public sealed class Assistent : Form
         finally
         {
             _weiter.Enabled = true;
-            _weiter.Text = Texte.T("knopf.einrichten");
+            if (_schritt == 4)
+            {
+                _weiter.Text = Texte.T("knopf.einrichten");
+            }
         }
     }
 
