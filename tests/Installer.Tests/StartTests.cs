@@ -5,32 +5,25 @@ namespace Mimemex.Installer.Tests;
 public class StartTests
 {
     [Fact]
-    public void Oeffnet_auf_der_Begruessung()
+    public void Oeffnet_auf_der_Begruessung() => Fernbedienung.Fuehren(fern =>
     {
-        Texte.Setzen(Sprache.Deutsch);
-        using Assistent assistent = Oberflaeche.Starten();
-
-        Assert.Equal("RAW CaptureBooth Webserver — Einrichtung", assistent.Text);
-        Assert.True(Oberflaeche.Finden<Label>(assistent, "Willkommen").Visible);
-        Assert.False(Oberflaeche.Finden<Button>(assistent, "Zurück").Enabled);
-        Assert.True(Oberflaeche.Finden<Button>(assistent, "Weiter").Enabled);
-        Assert.Equal("Deutsch", Oberflaeche.Alle(assistent).OfType<ComboBox>().Single().SelectedItem);
-    }
+        Assert.Equal("RAW CaptureBooth Webserver — Einrichtung", fern.Assistent.Text);
+        Assert.True(fern.Zeigt("Willkommen"));
+        Assert.False(fern.Sichtbar<Button>("Zurück").Single().Enabled);
+        Assert.True(fern.Sichtbar<Button>("Weiter").Single().Enabled);
+        Assert.Equal("Deutsch", Fernbedienung.Alle(fern.Assistent).OfType<ComboBox>().Single().SelectedItem);
+    });
 
     [Fact]
-    public void Sprachwahl_wechselt_die_ganze_Oberflaeche()
+    public void Sprachwahl_wechselt_die_ganze_Oberflaeche() => Fernbedienung.Fuehren(fern =>
     {
-        Texte.Setzen(Sprache.Deutsch);
-        using Assistent assistent = Oberflaeche.Starten();
+        Fernbedienung.Alle(fern.Assistent).OfType<ComboBox>().Single().SelectedItem = "Türkçe";
 
-        Oberflaeche.Alle(assistent).OfType<ComboBox>().Single().SelectedItem = "Türkçe";
-
-        Assert.Equal("RAW CaptureBooth Webserver — Kurulum", assistent.Text);
-        Assert.True(Oberflaeche.Finden<Label>(assistent, "Hoş geldiniz").Visible);
-        string[] knoepfe = Oberflaeche.Alle(assistent).OfType<Button>().Select(k => k.Text).ToArray();
-        Assert.Contains("İleri", knoepfe);
-        Assert.Contains("Geri", knoepfe);
-        Assert.Contains("Kapat", knoepfe);
+        Assert.Equal("RAW CaptureBooth Webserver — Kurulum", fern.Assistent.Text);
+        Assert.True(fern.Zeigt("Hoş geldiniz"));
+        Assert.True(fern.Zeigt("İleri"));
+        Assert.True(fern.Zeigt("Geri"));
+        Assert.True(fern.Zeigt("Kapat"));
         Assert.Equal(Sprache.Tuerkce, Texte.Aktuell);
-    }
+    });
 }
