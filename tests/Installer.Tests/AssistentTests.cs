@@ -47,7 +47,7 @@ public class AssistentTests
         fern.Klicken("Einrichten");
 
         fern.WartenAuf("Fertig");
-        string blatt = fern.Mitschrift;
+        string blatt = Fernbedienung.Alle(fern.Assistent).OfType<TextBox>().Single(t => t.Multiline).Text;
         Assert.Contains("  Benutzername:   admin", blatt);
         Assert.Contains("  Passwort:       verwaltung-123", blatt);
         Assert.Contains(Heime.Web + "/" + name + "/backend.php", blatt);
