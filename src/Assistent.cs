@@ -137,7 +137,7 @@ public sealed class Assistent : Form
         Controls.Add(kopf);
 
         _weiter.Click += async (_, _) => await WeiterAsync();
-        _zurueck.Click += (_, _) => Zeige(_schritt - 1);
+        _zurueck.Click += (_, _) => Zeige(_schritt == 3 ? 1 : _schritt - 1);
         _schliessen.Click += (_, _) => Close();
 
         Zeige(0);

@@ -24,6 +24,10 @@ public class AssistentTests
 
         fern.WartenAuf("Server prüfen");
         Assert.Contains("Verbunden, die Übertragung ist verschlüsselt.", fern.Mitschrift);
+        fern.Klicken("Zurück");
+        Assert.True(fern.Zeigt("Zugang zum Webspace") && fern.Zeigt("localhost"));
+        fern.Klicken("Weiter");
+        fern.WartenAuf("Server prüfen");
         fern.Eingeben("Internetadresse", "");
         fern.Klicken("Weiter");
         Assert.True(fern.Zeigt("Server prüfen"));
