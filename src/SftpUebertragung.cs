@@ -26,8 +26,8 @@ public sealed class SftpUebertragung : IUebertragung
         };
         client.HostKeyReceived += (_, e) => e.CanTrust = true;
 
-        client.Connect();
         _sitzung = client;
+        client.Connect();
 
         string ziel = _zugang.Verzeichnis.Trim().Trim('/');
         if (ziel.Length > 0)
