@@ -139,6 +139,7 @@ public sealed class Assistent : Form
         _weiter.Click += async (_, _) => await WeiterAsync();
         _zurueck.Click += (_, _) => Zeige(_schritt == 3 ? 1 : _schritt - 1);
         _schliessen.Click += (_, _) => Close();
+        FormClosed += (_, _) => _abbruch?.Cancel();
 
         Zeige(0);
     }
@@ -155,12 +156,12 @@ public sealed class Assistent : Form
         _zurueck.Enabled = false;
     }
 
-    /// <summary>Nach dem Wechsel: der aktuelle Schritt wird am neuen Text neu gebaut.</summary>
+    /// <summary>Nach dem Wechsel: der aktuelle Schritt wird am neuen Text neu gebaut, nach einer gescheiterten Übertragung der Zugang.</summary>
     private void SpracheWechseln()
     {
         Texte.Setzen(Texte.Alle[Math.Max(0, _sprachwahl.SelectedIndex)].Wert);
         EingabenMerken();
-        Zeige(_schritt);
+        Zeige(_schritt == 2 ? 1 : _schritt);
     }
 
     private void EingabenMerken()
@@ -1082,7 +1083,8 @@ public sealed class Assistent : Form
 
     private string AdresseRaten()
     {
-        var server = _zugang.Server.Replace("ftp.", "", StringComparison.OrdinalIgnoreCase).Trim('/');
+        var server = _zugang.Server.Trim('/');
+        server = server.StartsWith("ftp.", StringComparison.OrdinalIgnoreCase) ? server.Substring(4) : server;
         return server.Length > 0 && !server.Contains(' ') ? "https://" + server : "";
     }
 
