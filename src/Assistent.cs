@@ -1083,7 +1083,7 @@ public sealed class Assistent : Form
 
     private string AdresseRaten()
     {
-        var server = _zugang.Server.Trim('/');
+        var server = _zugang.ReinerServer;
         server = server.StartsWith("ftp.", StringComparison.OrdinalIgnoreCase) ? server.Substring(4) : server;
         return server.Length > 0 && !server.Contains(' ') ? "https://" + server : "";
     }
