@@ -65,8 +65,8 @@ internal sealed class Absatz : Label
     {
         // This is the width left for text inside the horizontal padding. For example, width 200
         // with 10 on each side leaves 180.
-        int hoehe = breite - Padding.Horizontal;
-        if (hoehe <= 0)
+        int textbreite = breite - Padding.Horizontal;
+        if (textbreite <= 0)
         {
             // Noch keine Breite bekannt.
             return 0;
@@ -74,7 +74,7 @@ internal sealed class Absatz : Label
 
         // With an unbounded height the result covers every wrapped line.
         return TextRenderer
-           .MeasureText(Text, Font, new Size(hoehe, int.MaxValue), Umbruch)
+           .MeasureText(Text, Font, new Size(textbreite, int.MaxValue), Umbruch)
            .Height
          + Padding.Vertical;
     }

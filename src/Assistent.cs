@@ -507,27 +507,27 @@ public sealed class Assistent : Form
     private async Task UebertragenAsync()
     {
         _abbruch = new CancellationTokenSource();
-        var marke = _abbruch.Token;
+        var abbruch = _abbruch.Token;
         IUebertragung? uebertragung = null;
 
         try
         {
             Melden(Texte.T("laden.auspacken"));
-            _nutzlast = await Task.Run(NutzlastAuspacken, marke);
+            _nutzlast = await Task.Run(NutzlastAuspacken, abbruch);
 
             uebertragung = _docker && !_dockerPerSftp
                 ? new OrdnerUebertragung(_dockerOrdner)
                 : UebertragungBau.Fuer(_zugang);
             Melden(Texte.T("laden.anmelden"));
-            var ftps = await Task.Run(() => uebertragung.Anmelden(marke), marke);
-            Melden(ftps ? Texte.T("laden.verschluesselt") : Texte.T("laden.offen"));
-            if (!ftps && _zugang.Art == Verbindungsart.FtpsPflicht)
+            var verschluesselt = await Task.Run(() => uebertragung.Anmelden(abbruch), abbruch);
+            Melden(verschluesselt ? Texte.T("laden.verschluesselt") : Texte.T("laden.offen"));
+            if (!verschluesselt && _zugang.Art == Verbindungsart.FtpsPflicht)
             {
                 throw new InvalidOperationException(Texte.T("laden.kein.ftps"));
             }
 
             var merkmal = Merkmal;
-            var vorhanden = await Task.Run(() => uebertragung.Vorhanden(merkmal), marke);
+            var vorhanden = await Task.Run(() => uebertragung.Vorhanden(merkmal), abbruch);
 
             // Schon installiert und noch nicht gesagt, was man will: nachfragen, nicht stillschweigend drüber
             if (!_aktualisierung && vorhanden)
@@ -576,8 +576,8 @@ public sealed class Assistent : Form
                     {
                         Melden("  " + name);
                     }
-                })), marke,
-                zeile => BeginInvoke(new Action(() => Melden(zeile)))), marke);
+                })), abbruch,
+                zeile => BeginInvoke(new Action(() => Melden(zeile)))), abbruch);
 
             Melden("");
             Melden(Texte.T("laden.fertig", gesamt));
@@ -908,48 +908,48 @@ public sealed class Assistent : Form
     private string Zusammenfassung()
     {
         var trenner = Texte.T("blatt.trenner");
-        var zeile = new StringBuilder();
-        zeile.AppendLine(Texte.T("blatt.titel"));
-        zeile.AppendLine(Texte.T("blatt.datum", DateTime.Now.ToString("dd.MM.yyyy HH:mm")));
-        zeile.AppendLine();
-        zeile.AppendLine(trenner);
-        zeile.AppendLine(Texte.T("blatt.verwaltung"));
-        zeile.AppendLine(trenner);
-        zeile.AppendLine(Texte.T("blatt.verwaltung.zweck"));
-        zeile.AppendLine();
-        zeile.AppendLine(Texte.T("blatt.adresse") + _adresse + "/backend.php");
-        zeile.AppendLine(Texte.T("blatt.benutzer") + _einrichtung["ADMIN_USER"]);
-        zeile.AppendLine(Texte.T("blatt.passwort") + _einrichtung["ADMIN_PASS"]);
-        zeile.AppendLine();
+        var blatt = new StringBuilder();
+        blatt.AppendLine(Texte.T("blatt.titel"));
+        blatt.AppendLine(Texte.T("blatt.datum", DateTime.Now.ToString("dd.MM.yyyy HH:mm")));
+        blatt.AppendLine();
+        blatt.AppendLine(trenner);
+        blatt.AppendLine(Texte.T("blatt.verwaltung"));
+        blatt.AppendLine(trenner);
+        blatt.AppendLine(Texte.T("blatt.verwaltung.zweck"));
+        blatt.AppendLine();
+        blatt.AppendLine(Texte.T("blatt.adresse") + _adresse + "/backend.php");
+        blatt.AppendLine(Texte.T("blatt.benutzer") + _einrichtung["ADMIN_USER"]);
+        blatt.AppendLine(Texte.T("blatt.passwort") + _einrichtung["ADMIN_PASS"]);
+        blatt.AppendLine();
 
-        zeile.AppendLine(trenner);
-        zeile.AppendLine(Texte.T("blatt.software"));
-        zeile.AppendLine(trenner);
-        zeile.AppendLine(Texte.T("blatt.software.text"));
-        zeile.AppendLine();
+        blatt.AppendLine(trenner);
+        blatt.AppendLine(Texte.T("blatt.software"));
+        blatt.AppendLine(trenner);
+        blatt.AppendLine(Texte.T("blatt.software.text"));
+        blatt.AppendLine();
 
-        zeile.AppendLine(Texte.T("blatt.cloud"));
-        zeile.AppendLine(Texte.T("blatt.wo") + Texte.T("blatt.cloud.wo"));
-        zeile.AppendLine(Texte.T("blatt.serverurl") + _adresse + "/upload.php");
-        zeile.AppendLine(Texte.T("blatt.benutzer") + _einrichtung["UPLOAD_AUTH_USER"]);
-        zeile.AppendLine(Texte.T("blatt.passwort") + _einrichtung["UPLOAD_AUTH_PASS"]);
-        zeile.AppendLine(Texte.T("blatt.cloud.hinweis"));
-        zeile.AppendLine();
+        blatt.AppendLine(Texte.T("blatt.cloud"));
+        blatt.AppendLine(Texte.T("blatt.wo") + Texte.T("blatt.cloud.wo"));
+        blatt.AppendLine(Texte.T("blatt.serverurl") + _adresse + "/upload.php");
+        blatt.AppendLine(Texte.T("blatt.benutzer") + _einrichtung["UPLOAD_AUTH_USER"]);
+        blatt.AppendLine(Texte.T("blatt.passwort") + _einrichtung["UPLOAD_AUTH_PASS"]);
+        blatt.AppendLine(Texte.T("blatt.cloud.hinweis"));
+        blatt.AppendLine();
 
-        zeile.AppendLine(Texte.T("blatt.fernverwaltung"));
-        zeile.AppendLine(Texte.T("blatt.wo") + Texte.T("blatt.fernverwaltung.wo"));
-        zeile.AppendLine(Texte.T("blatt.serverurl") + _adresse + "/status_receiver.php");
-        zeile.AppendLine(Texte.T("blatt.schluessel") + _einrichtung["STATUS_API_KEY"]);
-        zeile.AppendLine(Texte.T("blatt.fernverwaltung.hinweis"));
-        zeile.AppendLine();
+        blatt.AppendLine(Texte.T("blatt.fernverwaltung"));
+        blatt.AppendLine(Texte.T("blatt.wo") + Texte.T("blatt.fernverwaltung.wo"));
+        blatt.AppendLine(Texte.T("blatt.serverurl") + _adresse + "/status_receiver.php");
+        blatt.AppendLine(Texte.T("blatt.schluessel") + _einrichtung["STATUS_API_KEY"]);
+        blatt.AppendLine(Texte.T("blatt.fernverwaltung.hinweis"));
+        blatt.AppendLine();
 
-        zeile.AppendLine(trenner);
-        zeile.AppendLine(Texte.T("blatt.datenbank"));
-        zeile.AppendLine(trenner);
-        zeile.AppendLine(Texte.T("blatt.datenbank.auf", _einrichtung["DB_NAME"], _einrichtung["DB_HOST"]));
-        zeile.AppendLine();
-        zeile.AppendLine(Texte.T("blatt.warnung"));
-        return zeile.ToString();
+        blatt.AppendLine(trenner);
+        blatt.AppendLine(Texte.T("blatt.datenbank"));
+        blatt.AppendLine(trenner);
+        blatt.AppendLine(Texte.T("blatt.datenbank.auf", _einrichtung["DB_NAME"], _einrichtung["DB_HOST"]));
+        blatt.AppendLine();
+        blatt.AppendLine(Texte.T("blatt.warnung"));
+        return blatt.ToString();
     }
 
     private void Sichern(string inhalt)
@@ -989,9 +989,9 @@ public sealed class Assistent : Form
     {
         var ordner = Path.Combine(Path.GetTempPath(), "mimemex-einrichtung-" + Guid.NewGuid().ToString("N")[..8]);
         Directory.CreateDirectory(ordner);
-        using var netz = Assembly.GetExecutingAssembly().GetManifestResourceStream("webspace.zip")
+        using var strom = Assembly.GetExecutingAssembly().GetManifestResourceStream("webspace.zip")
             ?? throw new InvalidOperationException(Texte.T("willkommen.ohne.nutzlast"));
-        using var zip = new ZipArchive(netz, ZipArchiveMode.Read);
+        using var zip = new ZipArchive(strom, ZipArchiveMode.Read);
         zip.ExtractToDirectory(ordner, true);
         return ordner;
     }
@@ -999,13 +999,13 @@ public sealed class Assistent : Form
     /// <summary>Liest eine eingebettete Stack-Vorlage als Text, fehlt sie, kommt null zurück.</summary>
     private static string? StackVorlage(string name)
     {
-        using var netz = Assembly.GetExecutingAssembly().GetManifestResourceStream(name);
-        if (netz is null)
+        using var strom = Assembly.GetExecutingAssembly().GetManifestResourceStream(name);
+        if (strom is null)
         {
             return null;
         }
 
-        using var lesen = new StreamReader(netz, Encoding.UTF8);
+        using var lesen = new StreamReader(strom, Encoding.UTF8);
         return lesen.ReadToEnd();
     }
 

@@ -85,14 +85,14 @@ public sealed class SftpUebertragung : IUebertragung
 
     private void VerzeichnisAnlegen(SftpClient sitzung, string pfad)
     {
-        string ungezaehlt = "";
+        string teilpfad = "";
         // schrittweise von oben her, sonst hängt der Anlauf am Mittelstück
         foreach (string stück in pfad.Split('/', StringSplitOptions.RemoveEmptyEntries))
         {
-            ungezaehlt = ungezaehlt.Length == 0 ? stück : ungezaehlt + "/" + stück;
-            if (_angelegt.Add(ungezaehlt) && !sitzung.Exists(ungezaehlt))
+            teilpfad = teilpfad.Length == 0 ? stück : teilpfad + "/" + stück;
+            if (_angelegt.Add(teilpfad) && !sitzung.Exists(teilpfad))
             {
-                sitzung.CreateDirectory(ungezaehlt);
+                sitzung.CreateDirectory(teilpfad);
             }
         }
     }

@@ -59,10 +59,10 @@ public static class Texte
     {
         // An unknown key never throws; it shows up in the interface as "[key]", so a typo in a key
         // is visible on screen rather than crashing the wizard.
-        if (!Tabelle.TryGetValue(schluessel, out var breite)) return "[" + schluessel + "]";
+        if (!Tabelle.TryGetValue(schluessel, out var eintrag)) return "[" + schluessel + "]";
         // German is answered straight from Tabelle because Weitere holds no German dictionary;
         // adding one there would never be read.
-        if (Aktuell == Sprache.Deutsch) return breite.De;
+        if (Aktuell == Sprache.Deutsch) return eintrag.De;
         // English has no entry in Weitere either, so English always ends at the final return. For
         // the other languages each key is looked up on its own, so one missing key yields that
         // single text in English while the rest stay translated.
@@ -71,7 +71,7 @@ public static class Texte
         // This is the fallback for every language except German, and it only runs for keys already
         // present in Tabelle. A key that exists only in Weitere therefore never reaches this line
         // and shows as "[key]".
-        return breite.An;
+        return eintrag.En;
     }
 
     /// <summary>
@@ -85,7 +85,7 @@ public static class Texte
     public static string T(string schluessel, params object[] werte) => string.Format(T(schluessel), werte);
 
     // Deutsch steht links, Englisch rechts.
-    static readonly Dictionary<string, (string De, string An)> Tabelle = new()
+    static readonly Dictionary<string, (string De, string En)> Tabelle = new()
     {
         ["fenster.titel"] =
             ("RAW CaptureBooth Webserver — Einrichtung", "RAW CaptureBooth Webserver — Setup"),
