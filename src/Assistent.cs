@@ -218,7 +218,7 @@ public sealed class Assistent : Form
                 Zeige(1);
                 break;
             case 1:
-                if ((_docker ? ZielUebernehmen() : ZugangUebernehmen()))
+                if (_docker ? ZielUebernehmen() : ZugangUebernehmen())
                 {
                     Zeige(2);
                     await UebertragenAsync();
@@ -246,7 +246,7 @@ public sealed class Assistent : Form
     }
 
     // ---------------------------------------------------------------------
-    // Schritt 1: Willkommen
+    // Schritt 0: Willkommen
     // ---------------------------------------------------------------------
 
     private void SchrittWillkommen()
